@@ -1376,7 +1376,7 @@ namespace FileChartRibbon
                 visible = false;
             }
             
-            this.SaveTemplate2.Enabled = visible;
+            this.SaveTemplate1.Enabled = visible;
             this.Delete2.Enabled = visible;
 
             if (ExcelHelper.getVarSheet("", "Connect") == "1")
