@@ -251,7 +251,7 @@ namespace FileChartRibbon
             this.ChartWithData.Label = "Page Setup  W/ Data";
             this.ChartWithData.Name = "ChartWithData";
             this.ChartWithData.ScreenTip = "For Printing with or without the Table Data";
-            this.ChartWithData.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.ChatWithData_Click);
+            this.ChartWithData.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.ChartWithData_Click);
             // separator2
             this.separator2.Name = "separator2";
             // buttonUninstal
@@ -481,7 +481,7 @@ namespace FileChartRibbon
             this.DeleteChart.OfficeImageId = "Delete";
             this.DeleteChart.ShowImage = true;
             this.DeleteChart.SuperTip = "Delete Chart Only";
-            this.DeleteChart.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.button1_Click);
+            this.DeleteChart.Click += new System.EventHandler<Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs>(this.DeleteChart_Click);
             // ChartExport
             this.ChartExport.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
             this.ChartExport.Enabled = false;
@@ -1410,10 +1410,10 @@ namespace FileChartRibbon
             
         }
 
-        private void BookChange(object ws)
+        private void BookChange(object wb)
         {
             this.group7.Visible = false;
-            this.SheetChange(ws);
+            this.SheetChange(wb);
         }
 
         private void BarChart_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
@@ -1708,7 +1708,7 @@ namespace FileChartRibbon
             ExcelApp.ScreenUpdating = true;
         }
 
-        private void ChatWithData_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        private void ChartWithData_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
             if (this.ChartWithData.Checked)
             {
@@ -2323,7 +2323,7 @@ namespace FileChartRibbon
             ExcelApp.ScreenUpdating = true;
         }
 
-        private void button1_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        private void DeleteChart_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
 
             Microsoft.Office.Interop.Excel.Application ExcelApp;
