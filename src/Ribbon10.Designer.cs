@@ -1028,11 +1028,8 @@ namespace FileChartRibbon
 
                 ApplyGlobalEventHandlers();
 
-                Microsoft.Office.Interop.Excel.Application ExcelApp2 = Globals.ThisAddIn.Application;
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp2.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
                 //Check the sheet for changes...
-                this.SheetChange(sheetL);
+                this.SheetChange(Globals.ThisAddIn.Application.ActiveSheet);
             }
             catch
             {
@@ -1152,9 +1149,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing,
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-                this.SheetChange(sheetL);
+                this.SheetChange(ExcelApp.ActiveSheet);
 
             }
             catch
@@ -1231,9 +1226,7 @@ namespace FileChartRibbon
             Microsoft.Office.Interop.Excel.Application ExcelApp;
 
             ExcelApp = Globals.ThisAddIn.Application;
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
         }
 
@@ -1243,7 +1236,6 @@ namespace FileChartRibbon
             string regkeywf;
 
             ExcelApp = Globals.ThisAddIn.Application;
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
 
             bool visible;
             visible = false;
@@ -1779,9 +1771,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
 
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-                this.SheetChange(sheetL);
+                this.SheetChange(ExcelApp.ActiveSheet);
 
             }
             catch
@@ -1808,9 +1798,7 @@ namespace FileChartRibbon
             catch
             { }
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             ExcelApp.ScreenUpdating = true;
         }
@@ -1872,9 +1860,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
 
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-                this.SheetChange(sheetL);
+                this.SheetChange(ExcelApp.ActiveSheet);
             }
             catch
             { }
@@ -1888,8 +1874,7 @@ namespace FileChartRibbon
             ExcelApp = Globals.ThisAddIn.Application;
             object missing = System.Type.Missing;
 
-            string vall = ExcelHelper.getVarSheet("", "Select");
-            if (vall == "") {
+            if (ExcelHelper.getVarSheet("", "Select") == "") {
                 return;
             }
 
@@ -1905,9 +1890,7 @@ namespace FileChartRibbon
             catch
             { }
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             ExcelApp.ScreenUpdating = true;
         }
@@ -2165,8 +2148,7 @@ namespace FileChartRibbon
             ExcelApp = Globals.ThisAddIn.Application;
             object missing = System.Type.Missing;
 
-            string vall = ExcelHelper.getVarSheet("", "Select");
-            if (vall == "") {
+            if (ExcelHelper.getVarSheet("", "Select") == "") {
                 return;
             }
 
@@ -2181,9 +2163,7 @@ namespace FileChartRibbon
             catch
             { }
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             ExcelApp.ScreenUpdating = true;
         }
@@ -2340,9 +2320,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
 
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-                this.SheetChange(sheetL);
+                this.SheetChange(ExcelApp.ActiveSheet);
             }
             catch
             { }
@@ -2365,9 +2343,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             }
             catch
@@ -2609,9 +2585,7 @@ namespace FileChartRibbon
             catch
             { }
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             ExcelApp.ScreenUpdating = true;
         }
@@ -2642,9 +2616,7 @@ namespace FileChartRibbon
             catch
             { }
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             ExcelApp.ScreenUpdating = true;
         }
@@ -2678,9 +2650,7 @@ namespace FileChartRibbon
             catch
             { }
 
-            Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-            this.SheetChange(sheetL);
+            this.SheetChange(ExcelApp.ActiveSheet);
 
             ExcelApp.ScreenUpdating = true;
         }
@@ -2701,9 +2671,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
 
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-
-                this.SheetChange(sheetL);
+                this.SheetChange(ExcelApp.ActiveSheet);
             }
             catch
             { }
@@ -2729,9 +2697,7 @@ namespace FileChartRibbon
                  missing, missing, missing, missing, missing,
                  missing, missing, missing, missing, missing);
 
-                Microsoft.Office.Interop.Excel.Worksheet sheetL = ExcelApp.ActiveSheet as Microsoft.Office.Interop.Excel.Worksheet;
-                
-                this.SheetChange(sheetL);
+                this.SheetChange(ExcelApp.ActiveSheet);
             }
             catch
             { }
