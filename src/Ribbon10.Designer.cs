@@ -937,21 +937,21 @@ namespace FileChartRibbon
             ExcelApp.EnableEvents = true;
             ExcelApp.ScreenUpdating = true;
 
-            string instfolder = RegistryUtils.ReadRegKy("", "StartUpExcel");
-            string strfolder1 = instfolder + "\\" + XLA + ".xla";
+            string startupfolder = RegistryUtils.ReadRegKy("", "StartUpExcel");
+            string xlafile = startupfolder + "\\" + XLA + ".xla";
 
             if (ret == 0) {
                 try {
-                    ExcelApp.Workbooks.Open(strfolder1, missing, missing, missing, missing,
+                    ExcelApp.Workbooks.Open(xlafile, missing, missing, missing, missing,
                     missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
-                    strfolder1 = instfolder+"\\ezchart2.xla";
-                    ExcelApp.Workbooks.Open(strfolder1, missing, missing, missing, missing,
+                    xlafile = startupfolder+"\\ezchart2.xla";
+                    ExcelApp.Workbooks.Open(xlafile, missing, missing, missing, missing,
                     missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
-                    strfolder1 = instfolder + "\\FileChart.xla";
-                    ExcelApp.Workbooks.Open(strfolder1, missing, missing, missing, missing,
+                    xlafile = startupfolder + "\\FileChart.xla";
+                    ExcelApp.Workbooks.Open(xlafile, missing, missing, missing, missing,
                     missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
-                    strfolder1 = instfolder + "\\ezchartrange.xla";
-                    ExcelApp.Workbooks.Open(strfolder1, missing, missing, missing, missing,
+                    xlafile = startupfolder + "\\ezchartrange.xla";
+                    ExcelApp.Workbooks.Open(xlafile, missing, missing, missing, missing,
                     missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
 
                     ret = 1;
